@@ -4,9 +4,10 @@
 #:property PublishAot=false
 // Stand-ins for the Unity player and engine, NGUI and GoKit.
 global using System.Numerics;
+using System.Reflection;
 
 var menu = new UIMainMenu { loadingText = new() };
-void Send(string name) => typeof(UIMainMenu).GetMethod(name, (System.Reflection.BindingFlags)52)?.Invoke(menu, null);
+void Send(string name) => typeof(UIMainMenu).GetTypeInfo().GetDeclaredMethod(name)?.Invoke(menu, null);
 Send("Start");
 while ((Input.line = Console.ReadLine()) != null)
 {
