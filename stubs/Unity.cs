@@ -1,7 +1,6 @@
 #!/usr/bin/env dotnet
 #:include ../src/*.cs
 #:property Nullable=disable
-#:property PublishAot=false
 // Stand-ins for the Unity player and engine, NGUI and GoKit.
 global using System.Numerics;
 using System.Reflection;
